@@ -389,4 +389,58 @@ namespace VisBuildSvr {
         /// </remarks>
         vbldUndefLeave = 3,
     }
+
+    /// <summary>
+    /// Logger interface of the type library, implemented by TextLoggerClass and XMLLoggerClass.
+    /// Its members stand in the same order and form as in those classes.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("8D375E45-1E22-41DD-A31B-60B7EBF1D05D")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface ILogger {
+        
+        /// <summary>
+        /// Initializes the logger on a builder and an application.
+        /// </summary>
+        void Initialize([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.InAttribute()] Builder Builder, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.InAttribute()] Application appobj);
+        
+        /// <summary>
+        /// Releases what the logger holds.
+        /// </summary>
+        void Dispose();
+    }
+    
+    /// <summary>
+    /// Class interface of TextLoggerClass, so that new TextLogger() creates a TextLoggerClass.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("8D375E45-1E22-41DD-A31B-60B7EBF1D05D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(TextLoggerClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface TextLogger : ILogger {
+    }
+    
+    /// <summary>
+    /// Class interface of XMLLoggerClass, so that new XMLLogger() creates an XMLLoggerClass.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("8D375E45-1E22-41DD-A31B-60B7EBF1D05D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(XMLLoggerClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface XMLLogger : ILogger {
+    }
+    
+    /// <summary>
+    /// Builder object of the build server, on which a logger is initialized.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("CE97C04B-C050-45E7-A2A4-2DFCF829BD9B")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface Builder {
+    }
+    
+    /// <summary>
+    /// Application object of the build server, on which a logger is initialized.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("A620369B-B0D0-4AB1-BA79-84B813132899")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface Application {
+    }
 }
