@@ -292,12 +292,12 @@ namespace VisBuildSvr {
     /// <summary>
     /// Class wrapper for a COM-registered text logger. ComImport means the runtime creates the
     /// object from the registered class with the GUID below rather than from managed code, so that
-    /// GUID must match the registration exactly or construction fails. TypeLibType value 2
-    /// corresponds to the creatable flag in the type library, which is why the class can be
+    /// GUID must match the registration exactly or construction fails. TypeLibType FCanCreate
+    /// is the creatable flag in the type library, which is why the class can be
     /// constructed with new. ClassInterfaceType.None exposes only the implemented interfaces, so
     /// every call goes through ILogger or TextLogger.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("94ADB274-7BEC-4961-B88B-3F5345A7D8C3")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
@@ -327,7 +327,7 @@ namespace VisBuildSvr {
     /// both classes implement ILogger, code can hold either logger through that interface and
     /// choose text or XML output at creation time only.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("573FA0CC-F6D2-4508-B102-6F93864FB21A")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
