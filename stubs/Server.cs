@@ -34,11 +34,11 @@ namespace BuildServerStub {
         static void Register(string clsid, string format) {
             Guid id = new Guid(clsid);
             uint cookie;
-            Marshal.ThrowExceptionForHR(CoRegisterClassObject(ref id, new LoggerFactory(format), 4, 1, out cookie));
+            Marshal.ThrowExceptionForHR(CoRegisterClassObject(ref id, new LoggerFactory(format), RegistrationClassContext.LocalServer, RegistrationConnectionType.MultipleUse, out cookie));
         }
 
         [System.Runtime.InteropServices.DllImportAttribute("ole32.dll")]
-        static extern int CoRegisterClassObject(ref Guid clsid, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object classObject, uint context, uint flags, out uint cookie);
+        static extern int CoRegisterClassObject(ref Guid clsid, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object classObject, RegistrationClassContext context, RegistrationConnectionType flags, out uint cookie);
     }
 
     /// <summary>
